@@ -12,7 +12,7 @@ internal sealed class _SmallBasicProgram {
         // = 42 to 92.
         position = (Microsoft.SmallBasic.Library.Primitive)40d;
         while (true) {
-            if (!Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((position <= (Microsoft.SmallBasic.Library.Primitive)90d))) {
+            if (!Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(position <= (Microsoft.SmallBasic.Library.Primitive)90d)) {
                 break;
             }
             // The colour is set after this call, so the first left line uses the window's starting
@@ -29,7 +29,7 @@ internal sealed class _SmallBasicProgram {
         // y = 40.
         position = (Microsoft.SmallBasic.Library.Primitive)180d;
         while (true) {
-            if (!Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((position <= (Microsoft.SmallBasic.Library.Primitive)240d))) {
+            if (!Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(position <= (Microsoft.SmallBasic.Library.Primitive)240d)) {
                 break;
             }
             Microsoft.SmallBasic.Library.GraphicsWindow.PenWidth = (Microsoft.SmallBasic.Library.Primitive)10d;
